@@ -7,8 +7,9 @@ public class Program {
 		OtherDialoguesActive oda = camera.AddComponent<OtherDialoguesActive> ();
 		oda.matchCompleted = new GameObject ("Match Completed");
 		oda.halfCompleted = new GameObject ("Half Completed");
-		camera.AddComponent<PauseController> ().pausePanel = new GameObject ("Pause Panel");
-		RectTransform panel = GameObject.Find ("Pause Panel").AddComponent<RectTransform> ();
+		GameObject pausePanel = new GameObject ("Pause Panel");
+		camera.AddComponent<PauseController> ().pausePanel = pausePanel;
+		RectTransform panel = pausePanel.AddComponent<RectTransform> ();
 		GUITexture badge = camera.AddComponent<GUITexture> ();
 		camera.AddComponent<tnscript> ();
 		camera.SendMessage ("Start");
